@@ -2,7 +2,7 @@
  * Configures the web app. ConfigureServices registers Razor Pages with runtime compilation and the
  * server-side Blazor services. Configure builds the request pipeline: error handling chosen by
  * environment, then HTTPS redirection, static files, routing, and endpoints for the Blazor hub
- * with a fallback to the root page.
+ * with a fallback to the _Host page.
  */
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -57,7 +57,7 @@ namespace Faker2
             app.UseEndpoints(endpoints =>
             {
                 endpoints.MapBlazorHub();
-                endpoints.MapFallbackToPage("/");
+                endpoints.MapFallbackToPage("/_Host");
             });
         }
     }

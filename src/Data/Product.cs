@@ -73,7 +73,7 @@ namespace Faker2.Data
         /// Both bounds are inclusive, so 0, 4.5 and 5 pass, while 5.1 fails.
         /// </summary>
         [Display(Name = "امتیاز مشتری")]
-        [Range(0, 5, ErrorMessage = "امتیاز باید بین صفر و پنج باشد")]
+        [Range(0.0, 5.0, ErrorMessage = "امتیاز باید بین صفر و پنج باشد")]
         public decimal CustomerRating { get; set; }
 
         [Display(Name = "تعداد بازدید")]

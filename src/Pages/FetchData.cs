@@ -68,10 +68,9 @@ namespace Faker2.Pages
             // Simulate asynchronous loading to demonstrate a loading indicator
             await Task.Delay(500);
 
-            var startDate = DateTime.Now;
             // The service is created directly instead of being taken from dependency injection, so
             // it needs no registration in Startup. The start date is local server time.
-            forecasts = await new Data.WeatherForecastService().GetForecastAsync(startDate);
+            forecasts = await new Data.WeatherForecastService().GetForecastAsync(DateTime.Now);
         }
     }
 }
